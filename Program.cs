@@ -1,4 +1,4 @@
-// Unity's part: enables the object, then runs a frame for each key.
+// Plays Unity's part: a frame for each key.
 using UnityEngine;
 
 var source = new AudioSource();

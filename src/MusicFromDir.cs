@@ -23,7 +23,7 @@ public class MusicFromDir : MonoBehaviour
        
     IEnumerator PlayMusic()
     {
-        using (WWW www = new WWW(_musicDir +"/sus_01.wav"))
+        using (WWW www = new WWW("file://" + _musicDir +"/sus_01.wav"))
         {
             // Suspends the coroutine until the request finishes, so the clip is only read after
             // the whole file has downloaded.

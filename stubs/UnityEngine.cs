@@ -1,4 +1,4 @@
-// Stand-in for Unity: only what this project uses. No sound device.
+// Stand-in for Unity: only what this project uses.
 using System.Collections;
 using System.Reflection;
 
@@ -36,7 +36,7 @@ public enum AudioType { WAV }
 
 public class WWW(string url) : IDisposable
 {
-    public AudioClip GetAudioClip(bool threeD, bool stream, AudioType audioType) => new() { bytes = File.ReadAllBytes(url) };
+    public AudioClip GetAudioClip(bool threeD, bool stream, AudioType audioType) => new() { bytes = url.StartsWith("file://") ? File.ReadAllBytes(url[7..]) : [] };
     public void Dispose() { }
 }
 
@@ -50,7 +50,7 @@ public static class Input
 
 public static class Application
 {
-    public static string streamingAssetsPath = "Assets/StreamingAssets";
+    public static string streamingAssetsPath = Path.GetFullPath("Assets/StreamingAssets");
     public static bool quitting;
     public static void Quit() => quitting = true;
 }
