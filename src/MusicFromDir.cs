@@ -32,11 +32,11 @@ public class MusicFromDir : MonoBehaviour
             // is decoded.
             AudioClip audio = www.GetAudioClip(false, true, AudioType.WAV);
             
-            AudioSource _audioSource = GetComponent<AudioSource>();
+            AudioSource audioSource = GetComponent<AudioSource>();
             
             //オーディオファイルのロードが完了したらオーディオを再生
-            _audioSource.clip = audio;
-            _audioSource.Play();
+            audioSource.clip = audio;
+            audioSource.Play();
         }
     }
 
